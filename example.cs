@@ -1,8 +1,6 @@
 #:include src/CamDiphragm.cs
 #:include stubs/UnityEngine.cs
-using UnityEngine;
 
-// Unity's part for one camera, a line a fixed step.
 var camera = new CamDiphragm { endRotation = new(0, 0.6f, 0, 0.8f) };
 camera.transform.rotation = new(0, 0, 0, 1);
 camera.SendMessage("Start");

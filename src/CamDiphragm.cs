@@ -18,6 +18,7 @@ public class CamDiphragm : MonoBehaviour
 
     public void Diphragm()
     {
+        StopAllCoroutines();
         StartCoroutine(DiphragmProcess());
     }
 

@@ -1,4 +1,4 @@
-// Stands in for the Unity engine, as far as CamDiphragm needs it.
+// Stands in for the Unity engine.
 using System.Collections;
 using System.Reflection;
 using N = System.Numerics.Quaternion;
@@ -22,10 +22,11 @@ public static class Time { public static float deltaTime => 0.02f; }
 public class MonoBehaviour
 {
     public Transform transform = new();
-    IEnumerator coroutine;
-    public void StartCoroutine(IEnumerator routine) => coroutine = routine;
+    Func<bool> coroutines;
+    public void StartCoroutine(IEnumerator routine) => coroutines += routine.MoveNext;
+    public void StopAllCoroutines() => coroutines = null;
     public void SendMessage(string name) =>
         GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
-    // One fixed step; false once the coroutine has ended.
-    public bool FixedStep() => coroutine.MoveNext();
+    // Steps each coroutine; false once the last started has ended.
+    public bool FixedStep() => coroutines();
 }
